@@ -21,7 +21,7 @@ namespace Talralor
 
                 if (user != null)
                 {
-                    Base.PortalUser = new Objects.ValueObject.User(user.Username, this.Session.SessionID);
+                    Base.PortalUser = new TalralorData.Objects.ValueObject.User(user.Username, this.Session.SessionID);
 
                     if (!Base.PortalUser.UserType.Equals(""))
                     {
