@@ -89,8 +89,18 @@ namespace Talralor.Tests
             }
             var maildir = Path.Combine(root, ".run", "mail", "new");
             return Directory.Exists(maildir)
-                ? Directory.GetFiles(maildir).Select(File.ReadAllText).Where(m => m.Contains("X-RcptTo: " + address)).ToList()
+                ? Directory.GetFiles(maildir).Select(File.ReadAllText).Where(m => m.Contains("X-RcptTo: " + address)).Select(Decoded).ToList()
                 : new List<string>();
+        }
+
+        /// <summary>A mail's headers and its body, decoded where it is sent as base64.</summary>
+        private static string Decoded(string mail)
+        {
+            var bodyStart = mail.IndexOf("\n\n");
+            var headers = mail.Substring(0, bodyStart);
+            return headers.Contains("Content-Transfer-Encoding: base64")
+                ? headers + "\n\n" + System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(mail.Substring(bodyStart)))
+                : mail;
         }
 
         public static string NewEmail() => "dealer" + Guid.NewGuid().ToString("N").Substring(0, 12) + "@example.com";
