@@ -7,7 +7,8 @@ namespace TalralorData.Services
 {
     public class VehicleData
     {
-        private const string DealerVehicles = "SELECT v.* FROM vehicles v JOIN dealers d ON d.DealerID = v.DealerID WHERE d.";
+        private const string UserVehicles = "SELECT v.* FROM vehicles v JOIN dealers d ON d.DealerID = v.DealerID WHERE d.UserID = @p0 ORDER BY v.VehicleID";
+        private const string DealerVehicles = "SELECT * FROM vehicles WHERE DealerID = @p0 ORDER BY VehicleID";
 
         /// <summary>
         /// The vehicles of the dealer whose login is that user.
@@ -15,12 +16,12 @@ namespace TalralorData.Services
         public DataTable GetVehicles(string userId, out string error)
         {
             error = "";
-            return Database.Query(ref error, DealerVehicles + "UserID = @p0 ORDER BY v.VehicleID", userId);
+            return Database.Query(ref error, UserVehicles, userId);
         }
 
         public DataTable GetDealerVehicles(string dealerId, ref string errors)
         {
-            return Database.Query(ref errors, DealerVehicles + "DealerID = @p0 ORDER BY v.VehicleID", dealerId);
+            return Database.Query(ref errors, DealerVehicles, dealerId);
         }
 
         /// <summary>
@@ -29,25 +30,25 @@ namespace TalralorData.Services
         public DataTable UPDATEVEHICLE_STATUS(string userId, string vehicleId, string status)
         {
             Database.Execute("UPDATE vehicles v JOIN dealers d ON d.DealerID = v.DealerID SET v.Status = @p0 WHERE v.VehicleID = @p1 AND d.UserID = @p2", status, vehicleId, userId);
-            return Database.Query(DealerVehicles + "UserID = @p0 ORDER BY v.VehicleID", userId);
+            return Database.Query(UserVehicles, userId);
         }
 
         public DataTable REMOVE_VEHICLE(string userId, string vehicleId)
         {
             Database.Execute("DELETE v FROM vehicles v JOIN dealers d ON d.DealerID = v.DealerID WHERE v.VehicleID = @p0 AND d.UserID = @p1", vehicleId, userId);
-            return Database.Query(DealerVehicles + "UserID = @p0 ORDER BY v.VehicleID", userId);
+            return Database.Query(UserVehicles, userId);
         }
 
         public DataTable UPDATE_DEALER_VEHICLE(string dealerId, string vehicleId, string status)
         {
             Database.Execute("UPDATE vehicles SET Status = @p0 WHERE VehicleID = @p1 AND DealerID = @p2", status, vehicleId, dealerId);
-            return Database.Query(DealerVehicles + "DealerID = @p0 ORDER BY v.VehicleID", dealerId);
+            return Database.Query(DealerVehicles, dealerId);
         }
 
         public DataTable REMOVE_DEALER_VEHICLE(string dealerId, string vehicleId)
         {
             Database.Execute("DELETE FROM vehicles WHERE VehicleID = @p0 AND DealerID = @p1", vehicleId, dealerId);
-            return Database.Query(DealerVehicles + "DealerID = @p0 ORDER BY v.VehicleID", dealerId);
+            return Database.Query(DealerVehicles, dealerId);
         }
 
         public void UPDATE_VEHICLE(string vehicleId, string condition, string mileage, string price, string comments, string description)
