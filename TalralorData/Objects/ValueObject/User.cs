@@ -14,7 +14,6 @@ namespace TalralorData.Objects.ValueObject
         public string UserID { get; set; }
         public string UserType { get; set; }
         public string DealerID { get; set; }
-        public string SessionID { get; set; }
 
         public User(string username, string sessionId) : this(username, sessionId, true)
         {
@@ -24,7 +23,6 @@ namespace TalralorData.Objects.ValueObject
         public User(string username, string sessionId, bool isDealer)
         {
             Username = username;
-            SessionID = sessionId;
             UserID = "";
             UserType = "";
             DealerID = "";
