@@ -15,7 +15,7 @@ namespace Talralor
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            if (this.User.Identity.IsAuthenticated && !Base.PortalUser.UserType.Equals(""))
+            if (this.User.Identity.IsAuthenticated && (Base.PortalUser == null || !Base.PortalUser.UserType.Equals("")))
             {
                 var user = Base.PortalUser ?? GetCurrentUser();
 
@@ -89,7 +89,7 @@ namespace Talralor
 
                 bool bMailSenttToDealer = oMail.SendNetMail(sEmailAddress, sDealershipName, "info@dealerportal.example", "e-auto dealer Marketing Campaign", messageBody, "relay.mweb.co.za", "");
 
-                Response.Write(jsSerializer.Serialize("Success"));
+                Response.Write(jsSerializer.Serialize(bMailSent ? "Success" : "Error The mail could not be sent"));
                 Response.StatusCode = 200;
             }
             catch (Exception exc)
@@ -138,7 +138,7 @@ namespace Talralor
 
                 bool bMailSenttToDealer = oMail.SendNetMail(sEmailAddress, sDealershipName, "info@dealerportal.example", "e-auto dealer Sms Campaign", messageBody, "relay.mweb.co.za", "");
 
-                Response.Write(jsSerializer.Serialize("Success"));
+                Response.Write(jsSerializer.Serialize(bMailSent ? "Success" : "Error The mail could not be sent"));
                 Response.StatusCode = 200;
             }
             catch (Exception exc)

@@ -133,7 +133,7 @@ namespace Talralor
 
                 bool bMailSenttToDealer = oMail.SendNetMail(sEmailAddress, sEmailAddress, "info@dealerportal.example", "e-auto dealer Contact Us " + sSubject, messageBody, "relay.mweb.co.za", "");
 
-                Response.Write(jsSerializer.Serialize("Success"));
+                Response.Write(jsSerializer.Serialize(bMailSent ? "Success" : "Error The mail could not be sent"));
                 Response.StatusCode = 200;
             }
             catch (Exception exc)

@@ -59,7 +59,7 @@ namespace Talralor
 
             try
             {
-                bool match = Regex.IsMatch(sPassword, @"^(?=.*\d)(?=.*[a-z])(?=.*[A-Z])(?=.*[^a-zA-Z0-9])(?!.*\s).{8,20}$");
+                bool match = Regex.IsMatch(sPassword ?? string.Empty, @"^(?=.*\d)(?=.*[a-z])(?=.*[A-Z])(?=.*[^a-zA-Z0-9])(?!.*\s).{8,20}$");
 
                 if (match)
                 {

@@ -133,6 +133,7 @@ namespace Talralor
                 object Data;
                 string ResponseStatus;
 
+                using (client)
                 using (new OperationContextScope(client.InnerChannel))
                 {
                     WebOperationContext.Current.OutgoingRequest.Headers.Add("request-hash", requestHash);

@@ -70,7 +70,7 @@ namespace Talralor
 
                                 string strError = "";
                                 dtAllVehiclesofDealer = vehicleDatails.GetVehicles(PortalUser.UserID, out strError);
-                                string serializedPredictedPricesList = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
+                                string serializedPredictedPricesList = JsonConvert.SerializeObject(dtAllVehiclesofDealer, new JsonSerializerSettings { StringEscapeHandling = StringEscapeHandling.EscapeHtml });
 
 
                                 Page.ClientScript.RegisterStartupScript(GetType(), "AllVehicles", "var AllVehicles=" + serializedPredictedPricesList + ";", true);
@@ -246,8 +246,8 @@ namespace Talralor
             try
             {
                 VehicleData vehicleDatails = new VehicleData();
-                vehicleDatails.UPDATE_VEHICLE(VehicleId,AcutionType,VehicleMileage, VehiclePrice,Comments, VehicleDescription);
-                if(!string.IsNullOrEmpty(Websites))
+                bool isOwnVehicle = vehicleDatails.UPDATE_VEHICLE(PortalUser.UserID, VehicleId,AcutionType,VehicleMileage, VehiclePrice,Comments, VehicleDescription);
+                if(isOwnVehicle && !string.IsNullOrEmpty(Websites))
                 {
                     Websites = Websites.Substring(0, Websites.Length - 1);
                     Int32[] ints = Array.ConvertAll(Websites.Split(','), int.Parse);

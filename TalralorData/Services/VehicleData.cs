@@ -51,10 +51,14 @@ namespace TalralorData.Services
             return Database.Query(DealerVehicles, dealerId);
         }
 
-        public void UPDATE_VEHICLE(string vehicleId, string condition, string mileage, string price, string comments, string description)
+        /// <summary>
+        /// Saves the details of one of the user's vehicles; answers whether the user has that vehicle.
+        /// </summary>
+        public bool UPDATE_VEHICLE(string userId, string vehicleId, string condition, string mileage, string price, string comments, string description)
         {
-            Database.Execute("UPDATE vehicles SET VehicleCondition = @p0, Mileage = @p1, Price = @p2, Comments = @p3, Description = @p4 WHERE VehicleID = @p5",
-                condition, mileage, price, comments, description, vehicleId);
+            return Database.Execute("UPDATE vehicles v JOIN dealers d ON d.DealerID = v.DealerID SET v.VehicleCondition = @p0, v.Mileage = @p1, v.Price = @p2," +
+                " v.Comments = @p3, v.Description = @p4 WHERE v.VehicleID = @p5 AND d.UserID = @p6",
+                condition, mileage, price, comments, description, vehicleId, userId) > 0;
         }
 
         public void INSERT_VEHICLESWEBLINKS(int vehicleId, int websiteId)

@@ -1,5 +1,7 @@
 using System;
+using System.Linq;
 using System.Net;
+using System.Net.Http;
 using Xunit;
 
 namespace Talralor.Tests
@@ -74,6 +76,33 @@ namespace Talralor.Tests
             Assert.Contains("Preferred delivery date: 2027-01-15", mail);
             Assert.DoesNotContain("##", mail);
             Assert.Single(Site.MailsTo(email), m => m.Contains(text));
+        }
+
+        [Fact]
+        public void ContactRequestsAndBookingsAnswerAnErrorWhenTheMailIsNotSent()
+        {
+            var email = Site.NewEmail();
+            Site.ActiveDealer(email);
+            var client = Site.LoggedIn(email, Site.DealerPassword);
+
+            Site.WithoutMailSink(() =>
+            {
+                Assert.StartsWith("\"Error ", Site.Post(client, "DealerHome.aspx", ("Action", "contactus"), ("EmailAddressContactUs", email)));
+                Assert.StartsWith("\"Error ", Site.Post(client, "DashBoardMain.aspx", ("Action", "bookmarketingcampaign"), ("EmailAddressMarketing", email)));
+                Assert.StartsWith("\"Error ", Site.Post(client, "DashBoardMain.aspx", ("Action", "booksmscampaign"), ("EmailAddressSms", email)));
+            });
+        }
+
+        [Fact]
+        public void DashboardOpensForALoginWhoseSessionHasEnded()
+        {
+            var email = Site.NewEmail();
+            Site.ActiveDealer(email);
+            var login = Site.LogIn(Site.NewClient(), email, Site.DealerPassword);
+            var client = new HttpClient(new HttpClientHandler { UseCookies = false, AllowAutoRedirect = false }) { BaseAddress = new Uri(Site.Url) };
+            client.DefaultRequestHeaders.Add("Cookie", login.Headers.GetValues("Set-Cookie").First(c => c.Contains("AUTH=")).Split(';')[0]);
+
+            Assert.Equal(HttpStatusCode.OK, client.GetAsync("DashBoardMain.aspx").Result.StatusCode);
         }
 
         [Fact]

@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Text.Json;
 using System.Text.RegularExpressions;
+using System.Threading;
 using MySqlConnector;
 using Xunit;
 
@@ -79,18 +82,64 @@ namespace Talralor.Tests
 
         public static object Scalar(string sql, params object[] values) => Sql(sql, values).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault();
 
-        /// <summary>The mails the SMTP sink holds for that address.</summary>
-        public static List<string> MailsTo(string address)
+        /// <summary>The project's folder, where start.sh and its .run folder are.</summary>
+        private static string Root()
         {
             var root = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "start.sh")))
             {
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             }
-            var maildir = Path.Combine(root, ".run", "mail", "new");
+            return root;
+        }
+
+        /// <summary>The mails the SMTP sink holds for that address.</summary>
+        public static List<string> MailsTo(string address)
+        {
+            var maildir = Path.Combine(Root(), ".run", "mail", "new");
             return Directory.Exists(maildir)
                 ? Directory.GetFiles(maildir).Select(File.ReadAllText).Where(m => m.Contains("X-RcptTo: " + address)).Select(Decoded).ToList()
                 : new List<string>();
+        }
+
+        /// <summary>Runs the action while the SMTP sink is down, as when the relay is unreachable, then starts the sink again as start.sh does.</summary>
+        public static void WithoutMailSink(Action action)
+        {
+            var pidFile = Path.Combine(Root(), ".run", "smtp.pid");
+            Process.GetProcessById(int.Parse(File.ReadAllText(pidFile))).Kill();
+            WaitForMailSink(false);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                var sink = Process.Start(new ProcessStartInfo("/bin/sh", "-c \"exec /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525" +
+                    " -c aiosmtpd.handlers.Mailbox .run/mail </dev/null >>.run/smtp.log 2>&1\"") { WorkingDirectory = Root() });
+                File.WriteAllText(pidFile, sink.Id.ToString());
+                WaitForMailSink(true);
+            }
+        }
+
+        private static void WaitForMailSink(bool listening)
+        {
+            for (int i = 0; i < 100 && MailSinkListens() != listening; i++)
+            {
+                Thread.Sleep(100);
+            }
+        }
+
+        private static bool MailSinkListens()
+        {
+            try
+            {
+                using var connection = new TcpClient("127.0.0.1", 2525);
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
         }
 
         /// <summary>A mail's headers and its body, decoded where it is sent as base64.</summary>

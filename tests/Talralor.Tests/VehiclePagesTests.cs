@@ -31,10 +31,13 @@ namespace Talralor.Tests
         {
             var own = Site.AddVehicle(dealerId, "Volkswagen");
             Site.AddVehicle(otherDealerId, "Toyota");
+            Site.Sql("UPDATE vehicles SET Description = '</script><p>Low mileage</p>' WHERE VehicleID = @p0", own);
 
             var page = Site.LoggedIn(email, Site.DealerPassword).GetStringAsync("VehicleManagement.aspx").Result;
 
             Assert.Equal(new[] { own }, ScriptVariable(page, "AllVehicles").EnumerateArray().Select(v => v.GetProperty("VehicleID").GetInt32()));
+            Assert.Equal("</script><p>Low mileage</p>", ScriptVariable(page, "AllVehicles")[0].GetProperty("Description").GetString());
+            Assert.DoesNotContain("</script><p>", page);
             Assert.Equal(new[] { 1 }, ScriptVariable(page, "AllWebsites").EnumerateArray().Select(w => w.GetProperty("WebsiteID").GetInt32()));
         }
 
@@ -111,6 +114,9 @@ namespace Talralor.Tests
             Assert.Equal("Sold", Status(others));
             Post(("Action", "removevehicle"), ("vehicleID", others.ToString()));
             Assert.Equal(1L, Site.Scalar("SELECT COUNT(*) FROM vehicles WHERE VehicleID = @p0", others));
+            Post(("Action", "updatevehicledetails"), ("vehicleID", others.ToString()), ("vehicleDescription", "Changed"), ("websites", "2,"));
+            Assert.Equal(DBNull.Value, Site.Scalar("SELECT Description FROM vehicles WHERE VehicleID = @p0", others));
+            Assert.Equal(0L, Site.Scalar("SELECT COUNT(*) FROM vehicle_websites WHERE VehicleID = @p0", others));
 
             foreach (var page in new[] { "VehicleManagement.aspx", "DealerUpload.aspx" })
             {
