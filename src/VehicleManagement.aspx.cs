@@ -65,20 +65,20 @@ namespace Talralor
                         {
                             if (!IsPostBack)
                             {
-                                VehicleData vehicleDatails = new VehicleData();
+                                VehicleData vehicleData = new VehicleData();
                                 DataTable dtAllVehiclesofDealer = new DataTable();
 
                                 string strError = "";
-                                dtAllVehiclesofDealer = vehicleDatails.GetVehicles(PortalUser.UserID, out strError);
-                                string serializedPredictedPricesList = JsonConvert.SerializeObject(dtAllVehiclesofDealer, new JsonSerializerSettings { StringEscapeHandling = StringEscapeHandling.EscapeHtml });
+                                dtAllVehiclesofDealer = vehicleData.GetVehicles(PortalUser.UserID, out strError);
+                                string serializedVehicles = JsonConvert.SerializeObject(dtAllVehiclesofDealer, new JsonSerializerSettings { StringEscapeHandling = StringEscapeHandling.EscapeHtml });
 
 
-                                Page.ClientScript.RegisterStartupScript(GetType(), "AllVehicles", "var AllVehicles=" + serializedPredictedPricesList + ";", true);
+                                Page.ClientScript.RegisterStartupScript(GetType(), "AllVehicles", "var AllVehicles=" + serializedVehicles + ";", true);
 
-                                DealerData dealerWebLink = new DealerData();
-                                dtAllVehiclesofDealer = dealerWebLink.GET_DEALER_WEBLINK(Convert.ToInt32(PortalUser.DealerID));
-                                string serializedPredictedWeblinks = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
-                                Page.ClientScript.RegisterStartupScript(GetType(), "AllWebsites", "var AllWebsites=" + serializedPredictedWeblinks + ";", true);
+                                DealerData dealerData = new DealerData();
+                                dtAllVehiclesofDealer = dealerData.GET_DEALER_WEBLINK(Convert.ToInt32(PortalUser.DealerID));
+                                string serializedWeblinks = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
+                                Page.ClientScript.RegisterStartupScript(GetType(), "AllWebsites", "var AllWebsites=" + serializedWeblinks + ";", true);
 
 
                             }
@@ -108,14 +108,14 @@ namespace Talralor
             string vehicleID = !string.IsNullOrEmpty(Request.Params["vehicleID"]) ? Request.Params["vehicleID"] : null;
             try
             {
-                VehicleData vehicleDatails = new VehicleData();
+                VehicleData vehicleData = new VehicleData();
                 DataTable dtAllVehiclesofDealer = new DataTable();
 
-                string serializedPredictedPricesList = string.Empty;
-                dtAllVehiclesofDealer = vehicleDatails.UPDATEVEHICLE_STATUS(PortalUser.UserID, vehicleID, "Active");
-                serializedPredictedPricesList = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
+                string serializedVehicles = string.Empty;
+                dtAllVehiclesofDealer = vehicleData.UPDATEVEHICLE_STATUS(PortalUser.UserID, vehicleID, "Active");
+                serializedVehicles = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
 
-                Response.Write(oSerializer.Serialize(serializedPredictedPricesList));
+                Response.Write(oSerializer.Serialize(serializedVehicles));
                 Response.StatusCode = (int)HttpStatusCode.OK;
 
 
@@ -140,14 +140,14 @@ namespace Talralor
             string vehicleID = !string.IsNullOrEmpty(Request.Params["vehicleID"]) ? Request.Params["vehicleID"] : null;
             try
             {
-                VehicleData vehicleDatails = new VehicleData();
+                VehicleData vehicleData = new VehicleData();
                 DataTable dtAllVehiclesofDealer = new DataTable();
 
-                string serializedPredictedPricesList = string.Empty;
-                dtAllVehiclesofDealer = vehicleDatails.UPDATEVEHICLE_STATUS(PortalUser.UserID, vehicleID, "Sold");
-                serializedPredictedPricesList = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
+                string serializedVehicles = string.Empty;
+                dtAllVehiclesofDealer = vehicleData.UPDATEVEHICLE_STATUS(PortalUser.UserID, vehicleID, "Sold");
+                serializedVehicles = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
 
-                Response.Write(oSerializer.Serialize(serializedPredictedPricesList));
+                Response.Write(oSerializer.Serialize(serializedVehicles));
                 Response.StatusCode = (int)HttpStatusCode.OK;
 
 
@@ -172,14 +172,14 @@ namespace Talralor
             string vehicleID = !string.IsNullOrEmpty(Request.Params["vehicleID"]) ? Request.Params["vehicleID"] : null;
             try
             {
-                VehicleData vehicleDatails = new VehicleData();
+                VehicleData vehicleData = new VehicleData();
                 DataTable dtAllVehiclesofDealer = new DataTable();
 
-                string serializedPredictedPricesList = string.Empty;
-                dtAllVehiclesofDealer = vehicleDatails.REMOVE_VEHICLE(PortalUser.UserID, vehicleID);
-                serializedPredictedPricesList = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
+                string serializedVehicles = string.Empty;
+                dtAllVehiclesofDealer = vehicleData.REMOVE_VEHICLE(PortalUser.UserID, vehicleID);
+                serializedVehicles = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
 
-                Response.Write(oSerializer.Serialize(serializedPredictedPricesList));
+                Response.Write(oSerializer.Serialize(serializedVehicles));
                 Response.StatusCode = (int)HttpStatusCode.OK;
 
 
@@ -204,14 +204,13 @@ namespace Talralor
             string vehicleID = !string.IsNullOrEmpty(Request.Params["vehicleID"]) ? Request.Params["vehicleID"] : null;
             try
             {
-                VehicleData vehicleDatails = new VehicleData();
-                DataTable dtAllVehiclesofDealer = new DataTable();
+                VehicleData vehicleData = new VehicleData();
 
-                AccessVehicleImageDetails vehiclelist = vehicleDatails.GetVehiclesImages(vehicleID);
+                AccessVehicleImageDetails vehicleImages = vehicleData.GetVehiclesImages(vehicleID);
 
                
 
-                Response.Write(oSerializer.Serialize(vehiclelist));
+                Response.Write(oSerializer.Serialize(vehicleImages));
                 Response.StatusCode = (int)HttpStatusCode.OK;
 
 
@@ -234,7 +233,7 @@ namespace Talralor
             new System.Web.Script.Serialization.JavaScriptSerializer();
 
 
-            string AcutionType = !string.IsNullOrEmpty(Request.Params["vehicleCondition"]) ? Request.Params["vehicleCondition"] : null;
+            string VehicleCondition = !string.IsNullOrEmpty(Request.Params["vehicleCondition"]) ? Request.Params["vehicleCondition"] : null;
             string VehicleId = !string.IsNullOrEmpty(Request.Params["vehicleID"]) ? Request.Params["vehicleID"] : null;
             string VehiclePrice = !string.IsNullOrEmpty(Request.Params["vehiclePrice"]) ? Request.Params["vehiclePrice"] : null;
             string VehicleMileage = !string.IsNullOrEmpty(Request.Params["vehicleMileage"]) ? Request.Params["vehicleMileage"] : null;
@@ -245,24 +244,24 @@ namespace Talralor
 
             try
             {
-                VehicleData vehicleDatails = new VehicleData();
-                bool isOwnVehicle = vehicleDatails.UPDATE_VEHICLE(PortalUser.UserID, VehicleId,AcutionType,VehicleMileage, VehiclePrice,Comments, VehicleDescription);
+                VehicleData vehicleData = new VehicleData();
+                bool isOwnVehicle = vehicleData.UPDATE_VEHICLE(PortalUser.UserID, VehicleId,VehicleCondition,VehicleMileage, VehiclePrice,Comments, VehicleDescription);
                 if(isOwnVehicle && !string.IsNullOrEmpty(Websites))
                 {
                     Websites = Websites.Substring(0, Websites.Length - 1);
-                    Int32[] ints = Array.ConvertAll(Websites.Split(','), int.Parse);
-                    foreach(Int32 webId in ints)
+                    Int32[] websiteIds = Array.ConvertAll(Websites.Split(','), int.Parse);
+                    foreach(Int32 webId in websiteIds)
                     {
-                        vehicleDatails.INSERT_VEHICLESWEBLINKS(Convert.ToInt32(VehicleId), webId);
+                        vehicleData.INSERT_VEHICLESWEBLINKS(Convert.ToInt32(VehicleId), webId);
                     }
                 }
 
                 DataTable dtAllVehiclesofDealer = new DataTable();
                 string strError = "";
-                dtAllVehiclesofDealer = vehicleDatails.GetVehicles(PortalUser.UserID, out strError);
-                string serializedPredictedPricesList = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
+                dtAllVehiclesofDealer = vehicleData.GetVehicles(PortalUser.UserID, out strError);
+                string serializedVehicles = JsonConvert.SerializeObject(dtAllVehiclesofDealer);
                
-                Response.Write(oSerializer.Serialize(serializedPredictedPricesList));
+                Response.Write(oSerializer.Serialize(serializedVehicles));
                 Response.StatusCode = (int)HttpStatusCode.OK;
 
 
