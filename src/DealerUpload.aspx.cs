@@ -84,9 +84,9 @@ namespace Talralor
 
             try
             {
-                #region Local Variabled
-                var sMMcode = (!string.IsNullOrEmpty(Request.Params["vehicleMMcode"]) ? Request.Params["vehicleMMcode"] : Convert.ToString(null));
-                var sVin = (!string.IsNullOrEmpty(Request.Params["vehicleVinNumber"]) ? Request.Params["vehicleVinNumber"] : Convert.ToString(null));
+                #region Local Variables
+                var sMMcode = (!string.IsNullOrEmpty(Request.Params["vehicleMMcode"]) ? Request.Params["vehicleMMcode"] : null);
+                var sVin = (!string.IsNullOrEmpty(Request.Params["vehicleVinNumber"]) ? Request.Params["vehicleVinNumber"] : null);
 
                 if (!string.IsNullOrEmpty(sMMcode))
                 {
@@ -123,8 +123,8 @@ namespace Talralor
                     VehicleRegistrationNumber = "",
                     OptionCodeNew = "",
                     VehicleMileage = 0,
-                    GuideYear = Convert.ToInt32(DateTime.Now.Year),
-                    GuideMonth = Convert.ToInt32(DateTime.Now.Month),
+                    GuideYear = DateTime.Now.Year,
+                    GuideMonth = DateTime.Now.Month,
                     Condition = ""
                 };
 
