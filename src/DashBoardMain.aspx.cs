@@ -60,34 +60,33 @@ namespace Talralor
             var jsSerializer = new JavaScriptSerializer();
            
             //Booking Properties
-            var sDealershipName = (!string.IsNullOrEmpty(Request.Params["DealershipNameMarketing"]) ? Request.Params["DealershipNameMarketing"] : Convert.ToString(null));
-            var sContactName = (!string.IsNullOrEmpty(Request.Params["ContactNameMarketing"]) ? Request.Params["ContactNameMarketing"] : Convert.ToString(null));
-            var sMobileNumber = (!string.IsNullOrEmpty(Request.Params["MobileNumberMarketing"]) ? Request.Params["MobileNumberMarketing"] : Convert.ToString(null));
-            var sEmailAddress = (!string.IsNullOrEmpty(Request.Params["EmailAddressMarketing"]) ? Request.Params["EmailAddressMarketing"] : Convert.ToString(null));
-            var dPreferredDeliveryDate = (!string.IsNullOrEmpty(Request.Params["PreferredDeliveryDateMarketing"]) ? Request.Params["PreferredDeliveryDateMarketing"] : Convert.ToString(null));
-            var sCampaignDetails = (!string.IsNullOrEmpty(Request.Params["CampaignDetailsMarketing"]) ? Request.Params["CampaignDetailsMarketing"] : Convert.ToString(null));
-            var sSpecialInstructions = (!string.IsNullOrEmpty(Request.Params["SpecialInstructionsMarketing"]) ? Request.Params["SpecialInstructionsMarketing"] : Convert.ToString(null));
+            var sDealershipName = (!string.IsNullOrEmpty(Request.Params["DealershipNameMarketing"]) ? Request.Params["DealershipNameMarketing"] : null);
+            var sContactName = (!string.IsNullOrEmpty(Request.Params["ContactNameMarketing"]) ? Request.Params["ContactNameMarketing"] : null);
+            var sMobileNumber = (!string.IsNullOrEmpty(Request.Params["MobileNumberMarketing"]) ? Request.Params["MobileNumberMarketing"] : null);
+            var sEmailAddress = (!string.IsNullOrEmpty(Request.Params["EmailAddressMarketing"]) ? Request.Params["EmailAddressMarketing"] : null);
+            var sPreferredDeliveryDate = (!string.IsNullOrEmpty(Request.Params["PreferredDeliveryDateMarketing"]) ? Request.Params["PreferredDeliveryDateMarketing"] : null);
+            var sCampaignDetails = (!string.IsNullOrEmpty(Request.Params["CampaignDetailsMarketing"]) ? Request.Params["CampaignDetailsMarketing"] : null);
+            var sSpecialInstructions = (!string.IsNullOrEmpty(Request.Params["SpecialInstructionsMarketing"]) ? Request.Params["SpecialInstructionsMarketing"] : null);
 
             Tools oTool = new Tools();
-            var sTemplatePath = oTool.GetTemplate("~/Mails/MarketingCampaignMail.ascx");
+            var messageBody = oTool.GetTemplate("~/Mails/MarketingCampaignMail.ascx");
                        
             try
             {
-                sTemplatePath = sTemplatePath.Replace("##DEALERSHIPNAME", HttpUtility.HtmlEncode(sDealershipName));
-                sTemplatePath = sTemplatePath.Replace("##CONTACTNAME", HttpUtility.HtmlEncode(sContactName));
-                sTemplatePath = sTemplatePath.Replace("##MOBILENUMBER", HttpUtility.HtmlEncode(sMobileNumber));
-                sTemplatePath = sTemplatePath.Replace("##EMAILADDRESS", HttpUtility.HtmlEncode(sEmailAddress));
-                sTemplatePath = sTemplatePath.Replace("##PREFERREDDELIVERYDATE", HttpUtility.HtmlEncode(dPreferredDeliveryDate));
-                sTemplatePath = sTemplatePath.Replace("##CAMPAIGNDETAILS", HttpUtility.HtmlEncode(sCampaignDetails));
-                sTemplatePath = sTemplatePath.Replace("##SPECIALINSTRUCTIONS", HttpUtility.HtmlEncode(sSpecialInstructions));
+                messageBody = messageBody.Replace("##DEALERSHIPNAME", HttpUtility.HtmlEncode(sDealershipName));
+                messageBody = messageBody.Replace("##CONTACTNAME", HttpUtility.HtmlEncode(sContactName));
+                messageBody = messageBody.Replace("##MOBILENUMBER", HttpUtility.HtmlEncode(sMobileNumber));
+                messageBody = messageBody.Replace("##EMAILADDRESS", HttpUtility.HtmlEncode(sEmailAddress));
+                messageBody = messageBody.Replace("##PREFERREDDELIVERYDATE", HttpUtility.HtmlEncode(sPreferredDeliveryDate));
+                messageBody = messageBody.Replace("##CAMPAIGNDETAILS", HttpUtility.HtmlEncode(sCampaignDetails));
+                messageBody = messageBody.Replace("##SPECIALINSTRUCTIONS", HttpUtility.HtmlEncode(sSpecialInstructions));
 
-                var sEmailySendTo = (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["MARKETINGCAMPAIGNEMAIL"]) ? ConfigurationManager.AppSettings["MARKETINGCAMPAIGNEMAIL"].ToString() : "admin@dealerportal.example");
+                var sEmailSendTo = (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["MARKETINGCAMPAIGNEMAIL"]) ? ConfigurationManager.AppSettings["MARKETINGCAMPAIGNEMAIL"].ToString() : "admin@dealerportal.example");
                 Mail oMail = new Mail();
-                var messageBody = sTemplatePath;
 
-                bool bMailSent = oMail.SendNetMail(sEmailySendTo, "e-auto dealer Marketing Campaign", "info@dealerportal.example", "e-auto dealer Marketing Campaign", messageBody, "relay.mweb.co.za", "");
+                bool bMailSent = oMail.SendNetMail(sEmailSendTo, "e-auto dealer Marketing Campaign", "info@dealerportal.example", "e-auto dealer Marketing Campaign", messageBody, "relay.mweb.co.za", "");
 
-                bool bMailSenttToDealer = oMail.SendNetMail(sEmailAddress, sDealershipName, "info@dealerportal.example", "e-auto dealer Marketing Campaign", messageBody, "relay.mweb.co.za", "");
+                bool bMailSentToDealer = oMail.SendNetMail(sEmailAddress, sDealershipName, "info@dealerportal.example", "e-auto dealer Marketing Campaign", messageBody, "relay.mweb.co.za", "");
 
                 Response.Write(jsSerializer.Serialize(bMailSent ? "Success" : "Error The mail could not be sent"));
                 Response.StatusCode = 200;
@@ -109,34 +108,33 @@ namespace Talralor
             var jsSerializer = new JavaScriptSerializer();
 
             //Booking Properties
-            var sDealershipName = (!string.IsNullOrEmpty(Request.Params["DealershipNameSms"]) ? Request.Params["DealershipNameSms"] : Convert.ToString(null));
-            var sContactName = (!string.IsNullOrEmpty(Request.Params["ContactNameSms"]) ? Request.Params["ContactNameSms"] : Convert.ToString(null));
-            var sMobileNumber = (!string.IsNullOrEmpty(Request.Params["MobileNumberSms"]) ? Request.Params["MobileNumberSms"] : Convert.ToString(null));
-            var sEmailAddress = (!string.IsNullOrEmpty(Request.Params["EmailAddressSms"]) ? Request.Params["EmailAddressSms"] : Convert.ToString(null));
-            var dPreferredDeliveryDate = (!string.IsNullOrEmpty(Request.Params["PreferredDeliveryDateSms"]) ? Request.Params["PreferredDeliveryDateSms"] : Convert.ToString(null));
-            var sSMSDetails = (!string.IsNullOrEmpty(Request.Params["SMSDetailsSms"]) ? Request.Params["SMSDetailsSms"] : Convert.ToString(null));
-            var sSpecialInstructions = (!string.IsNullOrEmpty(Request.Params["SpecialInstructionsSms"]) ? Request.Params["SpecialInstructionsSms"] : Convert.ToString(null));
+            var sDealershipName = (!string.IsNullOrEmpty(Request.Params["DealershipNameSms"]) ? Request.Params["DealershipNameSms"] : null);
+            var sContactName = (!string.IsNullOrEmpty(Request.Params["ContactNameSms"]) ? Request.Params["ContactNameSms"] : null);
+            var sMobileNumber = (!string.IsNullOrEmpty(Request.Params["MobileNumberSms"]) ? Request.Params["MobileNumberSms"] : null);
+            var sEmailAddress = (!string.IsNullOrEmpty(Request.Params["EmailAddressSms"]) ? Request.Params["EmailAddressSms"] : null);
+            var sPreferredDeliveryDate = (!string.IsNullOrEmpty(Request.Params["PreferredDeliveryDateSms"]) ? Request.Params["PreferredDeliveryDateSms"] : null);
+            var sSMSDetails = (!string.IsNullOrEmpty(Request.Params["SMSDetailsSms"]) ? Request.Params["SMSDetailsSms"] : null);
+            var sSpecialInstructions = (!string.IsNullOrEmpty(Request.Params["SpecialInstructionsSms"]) ? Request.Params["SpecialInstructionsSms"] : null);
 
             Tools oTool = new Tools();
-            var sTemplatePath = oTool.GetTemplate("~/Mails/SmsCampaignMail.ascx");
+            var messageBody = oTool.GetTemplate("~/Mails/SmsCampaignMail.ascx");
 
             try
             {
-                sTemplatePath = sTemplatePath.Replace("##DEALERSHIPNAME", HttpUtility.HtmlEncode(sDealershipName));
-                sTemplatePath = sTemplatePath.Replace("##CONTACTNAME", HttpUtility.HtmlEncode(sContactName));
-                sTemplatePath = sTemplatePath.Replace("##MOBILENUMBER", HttpUtility.HtmlEncode(sMobileNumber));
-                sTemplatePath = sTemplatePath.Replace("##EMAILADDRESS", HttpUtility.HtmlEncode(sEmailAddress));
-                sTemplatePath = sTemplatePath.Replace("##PREFERREDDELIVERYDATE", HttpUtility.HtmlEncode(dPreferredDeliveryDate));
-                sTemplatePath = sTemplatePath.Replace("##SMSDETAILS", HttpUtility.HtmlEncode(sSMSDetails));
-                sTemplatePath = sTemplatePath.Replace("##SPECIALINSTRUCTIONS", HttpUtility.HtmlEncode(sSpecialInstructions));
+                messageBody = messageBody.Replace("##DEALERSHIPNAME", HttpUtility.HtmlEncode(sDealershipName));
+                messageBody = messageBody.Replace("##CONTACTNAME", HttpUtility.HtmlEncode(sContactName));
+                messageBody = messageBody.Replace("##MOBILENUMBER", HttpUtility.HtmlEncode(sMobileNumber));
+                messageBody = messageBody.Replace("##EMAILADDRESS", HttpUtility.HtmlEncode(sEmailAddress));
+                messageBody = messageBody.Replace("##PREFERREDDELIVERYDATE", HttpUtility.HtmlEncode(sPreferredDeliveryDate));
+                messageBody = messageBody.Replace("##SMSDETAILS", HttpUtility.HtmlEncode(sSMSDetails));
+                messageBody = messageBody.Replace("##SPECIALINSTRUCTIONS", HttpUtility.HtmlEncode(sSpecialInstructions));
 
-                var sEmailySendTo = (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["SMSCAMPAIGNEMAIL"]) ? ConfigurationManager.AppSettings["SMSCAMPAIGNEMAIL"].ToString() : "admin@dealerportal.example");
+                var sEmailSendTo = (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["SMSCAMPAIGNEMAIL"]) ? ConfigurationManager.AppSettings["SMSCAMPAIGNEMAIL"].ToString() : "admin@dealerportal.example");
                 Mail oMail = new Mail();
-                var messageBody = sTemplatePath;
 
-                bool bMailSent = oMail.SendNetMail(sEmailySendTo, "e-auto dealer Sms Campaign", "info@dealerportal.example", "e-auto dealer Sms Campaign", messageBody, "relay.mweb.co.za", "");
+                bool bMailSent = oMail.SendNetMail(sEmailSendTo, "e-auto dealer Sms Campaign", "info@dealerportal.example", "e-auto dealer Sms Campaign", messageBody, "relay.mweb.co.za", "");
 
-                bool bMailSenttToDealer = oMail.SendNetMail(sEmailAddress, sDealershipName, "info@dealerportal.example", "e-auto dealer Sms Campaign", messageBody, "relay.mweb.co.za", "");
+                bool bMailSentToDealer = oMail.SendNetMail(sEmailAddress, sDealershipName, "info@dealerportal.example", "e-auto dealer Sms Campaign", messageBody, "relay.mweb.co.za", "");
 
                 Response.Write(jsSerializer.Serialize(bMailSent ? "Success" : "Error The mail could not be sent"));
                 Response.StatusCode = 200;

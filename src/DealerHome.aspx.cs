@@ -64,7 +64,7 @@ namespace Talralor
 
             var jsSerializer = new JavaScriptSerializer();
 
-            var new_password = (!string.IsNullOrEmpty(Request.Params["password"]) ? Request.Params["password"] : Convert.ToString(null));
+            var new_password = (!string.IsNullOrEmpty(Request.Params["password"]) ? Request.Params["password"] : null);
 
             try
             {
@@ -106,32 +106,31 @@ namespace Talralor
 
             var jsSerializer = new JavaScriptSerializer();
 
-            var sDealershipName = (!string.IsNullOrEmpty(Request.Params["DealershipNameContactUs"]) ? Request.Params["DealershipNameContactUs"] : Convert.ToString(null));
-            var sContactName = (!string.IsNullOrEmpty(Request.Params["ContactNameContactUs"]) ? Request.Params["ContactNameContactUs"] : Convert.ToString(null));
-            var sMobileNumber = (!string.IsNullOrEmpty(Request.Params["MobileNumberContactUs"]) ? Request.Params["MobileNumberContactUs"] : Convert.ToString(null));
-            var sEmailAddress = (!string.IsNullOrEmpty(Request.Params["EmailAddressContactUs"]) ? Request.Params["EmailAddressContactUs"] : Convert.ToString(null));
-            var sSubject = (!string.IsNullOrEmpty(Request.Params["SubjectContactUs"]) ? Request.Params["SubjectContactUs"] : Convert.ToString(null));
-            var sMessage = (!string.IsNullOrEmpty(Request.Params["MessageContactUs"]) ? Request.Params["MessageContactUs"] : Convert.ToString(null));
+            var sDealershipName = (!string.IsNullOrEmpty(Request.Params["DealershipNameContactUs"]) ? Request.Params["DealershipNameContactUs"] : null);
+            var sContactName = (!string.IsNullOrEmpty(Request.Params["ContactNameContactUs"]) ? Request.Params["ContactNameContactUs"] : null);
+            var sMobileNumber = (!string.IsNullOrEmpty(Request.Params["MobileNumberContactUs"]) ? Request.Params["MobileNumberContactUs"] : null);
+            var sEmailAddress = (!string.IsNullOrEmpty(Request.Params["EmailAddressContactUs"]) ? Request.Params["EmailAddressContactUs"] : null);
+            var sSubject = (!string.IsNullOrEmpty(Request.Params["SubjectContactUs"]) ? Request.Params["SubjectContactUs"] : null);
+            var sMessage = (!string.IsNullOrEmpty(Request.Params["MessageContactUs"]) ? Request.Params["MessageContactUs"] : null);
 
             Tools oTool = new Tools();
-            var sTemplatePath = oTool.GetTemplate("~/Mails/ConctactUs.ascx");
+            var messageBody = oTool.GetTemplate("~/Mails/ConctactUs.ascx");
 
             try
             {
-                sTemplatePath = sTemplatePath.Replace("##DEALERSHIPNAME", HttpUtility.HtmlEncode(sDealershipName));
-                sTemplatePath = sTemplatePath.Replace("##CONTACTNAME", HttpUtility.HtmlEncode(sContactName));
-                sTemplatePath = sTemplatePath.Replace("##MOBILENUMBER", HttpUtility.HtmlEncode(sMobileNumber));
-                sTemplatePath = sTemplatePath.Replace("##EMAILADDRESS", HttpUtility.HtmlEncode(sEmailAddress));
-                sTemplatePath = sTemplatePath.Replace("##SUBJECT", HttpUtility.HtmlEncode(sSubject));
-                sTemplatePath = sTemplatePath.Replace("##MESSAGE", HttpUtility.HtmlEncode(sMessage));
+                messageBody = messageBody.Replace("##DEALERSHIPNAME", HttpUtility.HtmlEncode(sDealershipName));
+                messageBody = messageBody.Replace("##CONTACTNAME", HttpUtility.HtmlEncode(sContactName));
+                messageBody = messageBody.Replace("##MOBILENUMBER", HttpUtility.HtmlEncode(sMobileNumber));
+                messageBody = messageBody.Replace("##EMAILADDRESS", HttpUtility.HtmlEncode(sEmailAddress));
+                messageBody = messageBody.Replace("##SUBJECT", HttpUtility.HtmlEncode(sSubject));
+                messageBody = messageBody.Replace("##MESSAGE", HttpUtility.HtmlEncode(sMessage));
 
-                var sEmailySendTo = (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["CONTACTUS"]) ? ConfigurationManager.AppSettings["CONTACTUS"].ToString() : "admin@dealerportal.example");
+                var sEmailSendTo = (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["CONTACTUS"]) ? ConfigurationManager.AppSettings["CONTACTUS"].ToString() : "admin@dealerportal.example");
                 Mail oMail = new Mail();
-                var messageBody = sTemplatePath;
 
-                bool bMailSent = oMail.SendNetMail(sEmailySendTo, "e-auto dealer Contact Us " + sSubject, "info@dealerportal.example", "e-auto dealer Contact Us", messageBody, "relay.mweb.co.za", "");
+                bool bMailSent = oMail.SendNetMail(sEmailSendTo, "e-auto dealer Contact Us " + sSubject, "info@dealerportal.example", "e-auto dealer Contact Us", messageBody, "relay.mweb.co.za", "");
 
-                bool bMailSenttToDealer = oMail.SendNetMail(sEmailAddress, sEmailAddress, "info@dealerportal.example", "e-auto dealer Contact Us " + sSubject, messageBody, "relay.mweb.co.za", "");
+                bool bMailSentToDealer = oMail.SendNetMail(sEmailAddress, sEmailAddress, "info@dealerportal.example", "e-auto dealer Contact Us " + sSubject, messageBody, "relay.mweb.co.za", "");
 
                 Response.Write(jsSerializer.Serialize(bMailSent ? "Success" : "Error The mail could not be sent"));
                 Response.StatusCode = 200;

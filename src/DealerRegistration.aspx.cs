@@ -55,7 +55,7 @@ namespace Talralor
             var sUsedCheck = (!string.IsNullOrEmpty(Request.Params["chkDealerShipTypeUsed"]) ? Request.Params["chkDealerShipTypeUsed"].ToLower() : null);
 
             var sNewCheck = (!string.IsNullOrEmpty(Request.Params["chkDealerShipTypeNew"]) ? Request.Params["chkDealerShipTypeNew"].ToLower() : null);
-            var sPassword = (!string.IsNullOrEmpty(Request.Params["Password"]) ? Request.Params["Password"] : Convert.ToString(null));
+            var sPassword = (!string.IsNullOrEmpty(Request.Params["Password"]) ? Request.Params["Password"] : null);
 
             try
             {
@@ -126,7 +126,7 @@ namespace Talralor
                                                                              "<br/><br/>Your request has been sent to our administrators and we will get back to you within 24 hours" +
                                                                              "<br/><br/>If you have any questions, please don’t hesitate to contact us on 000-000 0000 or visit us at 1 Example Street Sampletown." +
                                                                              "<br/><br/>E-auto dealer Administration " + "</span>";
-                    bool bMailSenttToDealer = oMail.SendNetMail(sEmailAddress, sDealerShipName, "sales@dealerportal.example", "E-auto dealer registration request", DealerMessageBody, "relay.mweb.co.za", "");
+                    bool bMailSentToDealer = oMail.SendNetMail(sEmailAddress, sDealerShipName, "sales@dealerportal.example", "E-auto dealer registration request", DealerMessageBody, "relay.mweb.co.za", "");
 
                     Response.StatusCode = 200;
                     Response.Write(jsSerializer.Serialize(true));
