@@ -74,24 +74,24 @@ namespace Talralor
 
                     objDealer.DealerPassword = passwordHash;
 
-                    int intIsUsedDealer = 0;
+                    int intDealerShipStatusId = 0;
                     if (Convert.ToBoolean(sNewCheck))
                     {
-                        intIsUsedDealer = 1;
+                        intDealerShipStatusId = 1;
                     }
 
                     if (Convert.ToBoolean(sUsedCheck))
                     {
-                        intIsUsedDealer = 2;
+                        intDealerShipStatusId = 2;
                     }
 
                     if (Convert.ToBoolean(sUsedCheck) && Convert.ToBoolean(sNewCheck))
                     {
-                        intIsUsedDealer = 3;
+                        intDealerShipStatusId = 3;
                     }
 
                     // Dealer status 2 = used 3 both
-                    objDealer.DealerShipStatusId = intIsUsedDealer;
+                    objDealer.DealerShipStatusId = intDealerShipStatusId;
 
                     objDealer.DealerUserName = sEmailAddress;
                     objDealer.EmailAddress = sEmailAddress;
