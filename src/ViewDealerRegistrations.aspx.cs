@@ -20,7 +20,7 @@ namespace Talralor
         protected System.Web.UI.WebControls.Label lblTransuinRequestCounter;
 
         /// <summary>
-        /// Not used by any method shown here.
+        /// Not used by any method.
         /// </summary>
         private UserData userData = new UserData();
         Mail email = new Mail();
@@ -52,10 +52,10 @@ namespace Talralor
                             switch (Request.Params["Action"].ToLower())
                             {
                                 case "activatedealer":
-                                    this.ActiveDealer();
+                                    this.ActivateDealer();
                                     return;
                                 case "deactivatedealer":
-                                    this.DeactiveDealer();
+                                    this.DeactivateDealer();
                                     return;
                                 case "createuser":
                                     this.CreateUser();
@@ -70,7 +70,7 @@ namespace Talralor
                                     this.RemoveDealerVehicle();
                                     return;
                                 case "activatedealervehicle":
-                                    this.ActiveDealerVehicle();
+                                    this.ActivateDealerVehicle();
                                     return;
                                 case "updatedealerwebsites":
                                     this.UpdateDealerWebsites();
@@ -79,7 +79,7 @@ namespace Talralor
                                     this.GetDealerWebsites();
                                     return;
                                 case "updatevehicledetails":
-                                    this.UPDATE_VEHICLE();
+                                    this.UpdateVehicleWebsites();
                                     return;
                             }
                         }
@@ -88,36 +88,36 @@ namespace Talralor
                             DealerData dealerData = new DealerData();
                             DataTable datatable = new DataTable();
 
-                            VehicleData data1 = new VehicleData();
-                            datatable = data1.GET_WEBSITES();
+                            VehicleData vehicleData = new VehicleData();
+                            datatable = vehicleData.GET_WEBSITES();
                             // EscapeHtml escapes characters such as < and > inside JSON strings.
                             // This keeps dealer or website text from closing the surrounding
                             // script block when it is written into the page.
                             JsonSerializerSettings scriptJsonSettings = new JsonSerializerSettings { StringEscapeHandling = StringEscapeHandling.EscapeHtml };
-                            string json1 = JsonConvert.SerializeObject(datatable, scriptJsonSettings);
+                            string json = JsonConvert.SerializeObject(datatable, scriptJsonSettings);
                             // Exposes the websites table as the global script variable
                             // AllWebsites. The key "AllWebsites" keeps a second registration from
                             // adding it twice.
-                            this.Page.ClientScript.RegisterStartupScript(base.GetType(), "AllWebsites", "var AllWebsites=" + json1 + ";", true);
+                            this.Page.ClientScript.RegisterStartupScript(GetType(), "AllWebsites", "var AllWebsites=" + json + ";", true);
 
 
                             string errors = "";
                             // Any errors text returned here is ignored. The table is serialized
                             // as-is, even if empty.
                             datatable = dealerData.GetAllDealers(ref errors);
-                            json1 = JsonConvert.SerializeObject(datatable, scriptJsonSettings);
-                            this.Page.ClientScript.RegisterStartupScript(base.GetType(), "AllDealers", "var AllDealers=" + json1 + ";", true);
+                            json = JsonConvert.SerializeObject(datatable, scriptJsonSettings);
+                            this.Page.ClientScript.RegisterStartupScript(GetType(), "AllDealers", "var AllDealers=" + json + ";", true);
 
                             // The request counter is hidden by default. Only the users with UserID
                             // "1022" or "18" see it.
                             TransunionRequestTracker.Visible = false;
                             if (PortalUser.UserID == "1022" || PortalUser.UserID == "18")
                             {
-                                string errorJsonResult = "";
+                                string requestCount = "";
                                 // The count comes back through the ref string, not a return value,
                                 // and is shown as text.
-                                data1.GET_TRANSUNION_SERVICE_TRACKER_COUNT(ref errorJsonResult);
-                                lblTransuinRequestCounter.Text = "Total number of transunion requests: " + errorJsonResult;
+                                vehicleData.GET_TRANSUNION_SERVICE_TRACKER_COUNT(ref requestCount);
+                                lblTransuinRequestCounter.Text = "Total number of transunion requests: " + requestCount;
                                 TransunionRequestTracker.Visible = true;
                             }
 
@@ -154,11 +154,11 @@ namespace Talralor
 
             try
             {
-                VehicleData dealerData = new VehicleData();
+                VehicleData vehicleData = new VehicleData();
                 DataTable datatable = new DataTable();
                 string jsonResult = string.Empty;
 
-                datatable = dealerData.REMOVE_DEALER_VEHICLE(dealerid, vehicleID);
+                datatable = vehicleData.REMOVE_DEALER_VEHICLE(dealerid, vehicleID);
                 jsonResult = JsonConvert.SerializeObject(datatable);
 
 
@@ -167,7 +167,7 @@ namespace Talralor
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
@@ -178,7 +178,7 @@ namespace Talralor
         /// Sets the vehicle status to "Active". The response has the same double-serialized shape
         /// as the removal call.
         /// </summary>
-        public void ActiveDealerVehicle()
+        public void ActivateDealerVehicle()
         {
             Response.Expires = -1;
             Response.ContentType = "application/json";
@@ -190,11 +190,11 @@ namespace Talralor
 
             try
             {
-                VehicleData dealerData = new VehicleData();
+                VehicleData vehicleData = new VehicleData();
                 DataTable datatable = new DataTable();
                 string jsonResult = string.Empty;
 
-                datatable = dealerData.UPDATE_DEALER_VEHICLE(dealerid, vehicleID,"Active");
+                datatable = vehicleData.UPDATE_DEALER_VEHICLE(dealerid, vehicleID,"Active");
                 jsonResult = JsonConvert.SerializeObject(datatable);
 
 
@@ -203,7 +203,7 @@ namespace Talralor
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
@@ -213,7 +213,7 @@ namespace Talralor
         /// Activates a dealer, then returns the full dealer list so the client can refresh in one
         /// round trip.
         /// </summary>
-        public void ActiveDealer()
+        public void ActivateDealer()
         {
             Response.Expires = -1;
             Response.ContentType = "application/json";
@@ -241,7 +241,7 @@ namespace Talralor
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
@@ -249,9 +249,9 @@ namespace Talralor
         }
 
         /// <summary>
-        /// Mirrors ActiveDealer but sets the dealer inactive. It also returns the full dealer list.
+        /// Mirrors ActivateDealer but sets the dealer inactive. It also returns the full dealer list.
         /// </summary>
-        public void DeactiveDealer()
+        public void DeactivateDealer()
         {
             Response.Expires = -1;
             Response.ContentType = "application/json";
@@ -277,7 +277,7 @@ namespace Talralor
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
@@ -286,15 +286,14 @@ namespace Talralor
 
         private void SendDealerEmail(string dealerId)
         {
-            DataTable carOrders = null;       
+            DataTable dealerDetails = null;       
 
             try
             {
-                string costomer = string.Empty;
                 string username = string.Empty;
                 string pass = string.Empty;
 
-                foreach (DataRow row in carOrders.Rows)
+                foreach (DataRow row in dealerDetails.Rows)
                 {
                     username = row[12].ToString();
                     pass = row[18].ToString();
@@ -312,7 +311,7 @@ namespace Talralor
             }
             finally
             {
-                carOrders?.Dispose();
+                dealerDetails?.Dispose();
             }
         }
 
@@ -351,20 +350,20 @@ namespace Talralor
 
                     userService.CREATE_SYSTEM_USER(email, passwordHash);
 
-                    Response.Write(serializer.Serialize(("User create successfully")));
+                    Response.Write(serializer.Serialize("User create successfully"));
                     Response.StatusCode = 200;
                 }else
                 {
                     // A rejected password still answers 200. The client has to check the message
                     // text.
                     Response.StatusCode = 200;
-                    Response.Write(serializer.Serialize(("Password check Failed")));
+                    Response.Write(serializer.Serialize("Password check Failed"));
                 }
                 
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
@@ -386,11 +385,11 @@ namespace Talralor
 
             try
             {
-                VehicleData dealerData = new VehicleData();
+                VehicleData vehicleData = new VehicleData();
                 DataTable datatable = new DataTable();
                 string errors = null;
 
-                datatable = dealerData.GetDealerVehicles(DealerID, ref errors);
+                datatable = vehicleData.GetDealerVehicles(DealerID, ref errors);
 
                 
 
@@ -402,7 +401,7 @@ namespace Talralor
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
@@ -425,10 +424,9 @@ namespace Talralor
 
             try
             {
-                VehicleData dealerData = new VehicleData();
-                DataTable datatable = new DataTable();
+                VehicleData vehicleData = new VehicleData();
 
-                var images = dealerData.GetVehiclesImages(vehicleId);
+                var images = vehicleData.GetVehiclesImages(vehicleId);
 
                 // Unlike the other actions, this serializes the result object once, directly.
                 Response.Write(serializer.Serialize(images));
@@ -436,7 +434,7 @@ namespace Talralor
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
@@ -475,7 +473,7 @@ namespace Talralor
                 TalralorData.Objects.Dealer d = new TalralorData.Objects.Dealer();
 
                 d.CompanyRegistration = Registration;
-                d.Director = DirectorName; ;
+                d.Director = DirectorName;
                 d.FSPNumber = FSPNumber;
                 d.MobileNumber = MobileNumber;
                 d.PostalAddress1 = PostalAddress1;
@@ -501,21 +499,21 @@ namespace Talralor
                     // "1,4,7" and then [1, 4, 7]. A non-numeric entry throws after the old links
                     // are already removed.
                     websitesSelected = websitesSelected.Substring(0, websitesSelected.Length - 1);
-                    int[] websiteIdnt = Array.ConvertAll(websitesSelected.Split(','), int.Parse);
+                    int[] websiteIds = Array.ConvertAll(websitesSelected.Split(','), int.Parse);
 
-                    foreach (int website in websiteIdnt)
+                    foreach (int website in websiteIds)
                     {
                         dealerData.INSERT_DEALER_WEBLINK(Convert.ToInt32(dealerid), website);
                     }
                 }
 
 
-                Response.Write(serializer.Serialize(("Success")));
+                Response.Write(serializer.Serialize("Success"));
                 Response.StatusCode = 200;
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
@@ -549,7 +547,7 @@ namespace Talralor
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
@@ -560,7 +558,7 @@ namespace Talralor
         /// Replaces a vehicle's website links, in the same remove-then-insert order as the dealer
         /// version.
         /// </summary>
-        public void UPDATE_VEHICLE()
+        public void UpdateVehicleWebsites()
         {
             Response.Expires = -1;
             Response.ContentType = "application/json";
@@ -581,19 +579,19 @@ namespace Talralor
                     // Same trailing-comma format: "2,5," becomes [2, 5]. An empty "websites" value
                     // leaves the vehicle with no links.
                     websites = websites.Substring(0, websites.Length - 1);
-                    int[] websiteIdnt = Array.ConvertAll(websites.Split(','), int.Parse);
-                    foreach (int website in websiteIdnt)
+                    int[] websiteIds = Array.ConvertAll(websites.Split(','), int.Parse);
+                    foreach (int website in websiteIds)
                     {
                         data.INSERT_VEHICLESWEBLINKS(Convert.ToInt32(vehicleID), website);
                     }
                 }
 
-                Response.Write(serializer.Serialize(("Success")));
+                Response.Write(serializer.Serialize("Success"));
                 Response.StatusCode = 200;
             }
             catch (Exception error)
             {
-                Response.Write(serializer.Serialize(("Error " + error.Message)));
+                Response.Write(serializer.Serialize("Error " + error.Message));
                 Response.StatusCode = 200;
             }
 
